@@ -28,8 +28,7 @@ namespace BelvoLia.Zip.Encode {
         
         // Returns a new port instance built from this one, never the same reference.
         public override Microsoft.XLANGs.Core.PortBase Clone() {
-            PortType_GetEmp tranClone = new PortType_GetEmp(this);
-            return tranClone;
+            return new PortType_GetEmp(this);
         }
         
         public static System.Collections.Hashtable OperationsInformation {
@@ -66,8 +65,7 @@ namespace BelvoLia.Zip.Encode {
         }
         
         public override Microsoft.XLANGs.Core.PortBase Clone() {
-            PortType_Emp_Local tranClone = new PortType_Emp_Local(this);
-            return tranClone;
+            return new PortType_Emp_Local(this);
         }
         
         public static System.Collections.Hashtable OperationsInformation {
